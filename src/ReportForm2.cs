@@ -1,0 +1,56 @@
+using System;
+using System.Windows.Forms;
+
+public sealed partial class ReportForm2 : System.Windows.Forms.Form
+{
+	public ReportForm2()
+	{
+		InitializeComponent();
+	}
+
+	/// <summary>
+	/// StartDate, EndDate and ReportFilter are static and must be set before this form loads.
+	/// </summary>
+	void ReportForm2_Load(object sender, EventArgs e)
+	{
+		try {
+			System.Data.OleDb.OleDbConnection cn2 = new System.Data.OleDb.OleDbConnection(ConnectionConfig.GetConnectionString());
+			cn2.Open();
+			string sql;
+			// Dates go between # delimiters in the current culture's short format. ReportFilter
+			// must parse as an integer department id; an empty or non-numeric value throws and is
+			// only logged. Only records with OnlineTakipAtananRaf at or below -1 are kept.
+			sql = "Select T.[TarihlerTarih] as [Tarih],  T.[TarihId],  G.[GostercAd] as [Göstericə],  G.[GostercId],  A.[AtananRafAdi] as [Atanan],  A.[AtananRafId],  AtanacakKisiAd AS [AtananAd],  AtanacakKisiSoyad AS [AtananSoyad],  D.[DepartmanAdi] as [Depɑrtman],  D.[DepartmanId] From  [tblOnlineTakip] O inner join [tblDepartman] D On D.[DepartmanId] = O.[OnlineTakipDepartman] inner join [tblGosterici] G On G.[GostercId] = O.[OnlineTakipGosterici]  inner join [tblAtananRaflar] A On A.[AtananRafId] = O.[OnlineTakipAtananRaf] INNER JOIN tblTarihler T ON T.[TarihlerTarih] = O.[OnlineTakipTarih] where (((( ( (T.[TarihlerTarih] >= #" + ReportForm2.StartDate.ToShortDateString() + "#)  AND  (T.[TarihlerTarih] <= #" + ReportForm2.EndDate.ToShortDateString() + "# )  )  AND  ( (D.[DepartmanId] = " + Convert.ToInt32(ReportForm2.ReportFilter) + " )) )  AND ( ( O.[OnlineTakipAtananRaf] <= -1 ) )  ) AND ((G.GostercId IN ( SELECT GostercId FROM [tblGosterici] WHERE ( ( GostercId = OnlineTakipGosterici ) ) ) ) ) ) ORDER BY D.DepartmanAdi";
+			System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand(sql, cn2);
+			System.Data.OleDb.OleDbDataAdapter sda = new System.Data.OleDb.OleDbDataAdapter(cmd);
+
+			RecordDataSet ds = new RecordDataSet();
+
+			CrystalDecisions.CrystalReports.Engine.ReportDocument test = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+
+			// The report file is read from the application folder; if it is missing, the load
+			// fails and is only logged.
+			test.Load(Application.StartupPath + @"\cihazTakip.rpt");
+			sda.Fill(ds, "tblOnlineTakip");
+			test.SetDataSource(ds);
+			crystalReportViewer1.ReportSource = test;
+
+			cn2.Close();
+
+			{
+				CrystalDecisions.Shared.ParameterFields myParams = new CrystalDecisions.Shared.ParameterFields();
+				CrystalDecisions.Shared.ParameterField myParam = new CrystalDecisions.Shared.ParameterField();
+				CrystalDecisions.Shared.ParameterDiscreteValue myValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
+
+				// The name must match a parameter defined in cihazTakip.rpt.
+				myParam.ParameterFieldName = "DepartmanAdi";
+				myValue.Value = MainForm.SavedUserName;
+				myParam.CurrentValues.Add(myValue);
+				myParams.Add(myParam);
+				crystalReportViewer1.ParameterFieldInfo = myParams;
+			}
+		} catch (Exception exc) {
+			ErrorLogger.eh(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+		}
+	}
+}
