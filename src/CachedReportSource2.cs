@@ -63,7 +63,7 @@ public sealed class CachedReportSource2 : Component, ICachedReport
   /// </summary>
   public ReportDocument CreateReport()
   {
-    SectionReportAlt rpt = new SectionReportAlt();
+    SectionedReport rpt = new SectionedReport();
     rpt.Site = Site;
     return rpt;
   }

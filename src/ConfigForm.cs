@@ -279,9 +279,9 @@ public sealed partial class ConfigForm : Form {
             else if (launchTarget == "Departman")
             {
                 var rform = (ResultForm)Application.OpenForms["kayitsonuc"];
-                rform.alansecim = alansecim;
-                rform.sorguModu = 1;
-                rform.SecimeGoreListele();
+                rform.commandText = alansecim;
+                rform.SearchMode = 1;
+                rform.LoadResults();
             }
         }
         catch (Exception ex)

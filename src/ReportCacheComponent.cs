@@ -52,7 +52,7 @@ public sealed class ReportCacheComponent : Component, ICachedReport
     
     public ReportDocument CreateReport()
     {
-        CachedReportDocument3 rpt = new CachedReportDocument3();
+        SectionedReport rpt = new SectionedReport();
         // Gives the new report this component's site, so both share one design-time site.
         rpt.Site = base.Site;
         return rpt;

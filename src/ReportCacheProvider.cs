@@ -56,7 +56,7 @@ public sealed class ReportCacheProvider : System.ComponentModel.Component, ICach
     public ReportDocument CreateReport()
     {
         // Every call returns a new document and never reuses an earlier one.
-        CachedReportDocument rpt = new CachedReportDocument();
+        SectionedReport rpt = new SectionedReport();
         // The new report shares this component's site and container services.
         rpt.Site = this.Site;
         return rpt;
