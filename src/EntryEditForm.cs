@@ -122,9 +122,8 @@ public sealed partial class EntryEditForm : Form
             OleDbCommand command;
         OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         string query = "UPDATE Cihaz" + LookupForm.ei + " SET ALIM_TARIHI=@Post_Tarih, TEDARIK_FIRMA_ID = @Post_TedarikID,CIHAZ_ACIKLAMA=@Post_Cihaz_Aciklama,CIHAZ=@Post_Cihaz,CIHAZ_KDVSIZ_TUTAR=@Post_KDVsiz,CIHAZ_KDVLI_TUTAR=@Post_KDVdahil,CIHAZ_KDV_TOPLAM=@Post_KDVToplam,CIHAZ_KDV_ADET=@Post_KDVAdet,CIHAZ_KDV_TUTAR=@Post_KDVTutar,CIHAZ_TOPLAM_TUTAR=@Post_Net,CIHAZ_DETAY=@Post_Cihaz_Detay WHERE ID = @Post_ID";
-        // In this UPDATE, @Post_KDVdahil comes before @Post_KDVToplam in the SQL text, but the
-        // parameters are added in the opposite order. Because binding is positional, the order of
-        // Add calls decides which value fills each column.
+        // Binding is positional, so the Add calls follow the order of the placeholders in the SQL
+        // text.
         connection.Open();
         command = new OleDbCommand(query, connection);
 
@@ -138,10 +137,10 @@ public sealed partial class EntryEditForm : Form
         command.Parameters["@Post_Cihaz"].Value = deviceNameBox.Text;
         command.Parameters.Add("@Post_KDVsiz", System.Data.OleDb.OleDbType.VarChar);
         command.Parameters["@Post_KDVsiz"].Value = amountExcludingVatBox .Text;
-        command.Parameters.Add("@Post_KDVToplam", System.Data.OleDb.OleDbType.VarChar);
-        command.Parameters["@Post_KDVToplam"].Value = totalAmountBox.Text;
         command.Parameters.Add("@Post_KDVdahil", System.Data.OleDb.OleDbType.VarChar);
         command.Parameters["@Post_KDVdahil"].Value = subtotalBox.Text;
+        command.Parameters.Add("@Post_KDVToplam", System.Data.OleDb.OleDbType.VarChar);
+        command.Parameters["@Post_KDVToplam"].Value = totalAmountBox.Text;
         command.Parameters.Add("@Post_KDVAdet", System.Data.OleDb.OleDbType.Numeric);
         command.Parameters["@Post_KDVAdet"].Value = vatRateBox.Text;
         command.Parameters.Add("@Post_KDVTutar", System.Data.OleDb.OleDbType.VarChar);
@@ -205,10 +204,10 @@ public sealed partial class EntryEditForm : Form
         command.Parameters["@Post_Cihaz"].Value = deviceNameBox.Text;
         command.Parameters.Add("@Post_KDVsiz", System.Data.OleDb.OleDbType.VarChar);
         command.Parameters["@Post_KDVsiz"].Value = amountExcludingVatBox .Text;
-        command.Parameters.Add("@Post_KDVToplam", System.Data.OleDb.OleDbType.VarChar);
-        command.Parameters["@Post_KDVToplam"].Value = totalAmountBox.Text;
         command.Parameters.Add("@Post_KDVdahil", System.Data.OleDb.OleDbType.VarChar);
         command.Parameters["@Post_KDVdahil"].Value = subtotalBox.Text;
+        command.Parameters.Add("@Post_KDVToplam", System.Data.OleDb.OleDbType.VarChar);
+        command.Parameters["@Post_KDVToplam"].Value = totalAmountBox.Text;
         command.Parameters.Add("@Post_KDVAdet", System.Data.OleDb.OleDbType.Numeric);
         command.Parameters["@Post_KDVAdet"].Value = vatRateBox.Text;
         command.Parameters.Add("@Post_KDVTutar", System.Data.OleDb.OleDbType.VarChar);

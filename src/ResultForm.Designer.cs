@@ -126,7 +126,7 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
         // 
         // resultGrid
         // 
-        this.resultGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+        this.resultGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
         this.resultGrid.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
         this.resultGrid.BackgroundColor = System.Drawing.Color.White;
         this.resultGrid.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
