@@ -42,6 +42,31 @@ public class ResultFormTests : IDisposable
     }
 
     [Fact]
+    public void ExportsTheGridToExcel()
+    {
+        System.IO.TextWriter console = Console.Out;
+        System.IO.StringWriter excel = new System.IO.StringWriter();
+        Console.SetOut(excel);
+        try
+        {
+            TestApp.Field<Button>(form, "excelButton").PerformClick();
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+
+        string[] cells = excel.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        Assert.Contains("R1C1: Göstericad", cells);
+        Assert.Contains("R1C13: Açıklama", cells);
+        Assert.Contains("R2C1: PC-01", cells);
+        Assert.Contains("R2C3: Ali Kaya", cells);
+        Assert.Contains("R2C13: ", cells);
+        Assert.Contains("R3C1: PC-02", cells);
+        Assert.Contains("R3C13: yedek", cells);
+    }
+
+    [Fact]
     public void TheDetailCheckBoxEnablesTheDetailButton()
     {
         CheckBox detail = TestApp.Field<CheckBox>(form, "detailCheckBox");

@@ -37,7 +37,7 @@ namespace Microsoft.Office.Interop.Excel
         public _Workbook Add(object template)
         {
             _Workbook workbook = new _Workbook(application);
-            Add(workbook);
+            base.Add(workbook);
             return workbook;
         }
     }
