@@ -278,7 +278,7 @@ public sealed partial class ConfigForm : Form {
             }
             else if (launchTarget == "Departman")
             {
-                var rform = (ResultForm)Application.OpenForms["kayitsonuc"];
+                var rform = (ResultForm)Application.OpenForms["ResultForm"];
                 rform.commandText = alansecim;
                 rform.SearchMode = 1;
                 rform.LoadResults();

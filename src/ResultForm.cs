@@ -124,7 +124,7 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 	{
 		try {
 			ConfigForm az = new ConfigForm();
-			az.launchTarget =  "GosterPc";
+			az.launchTarget =  "Departman";
 			az.Show();
 		} catch (Exception exc) {
 			ErrorLogger.eh(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());

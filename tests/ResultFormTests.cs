@@ -78,4 +78,21 @@ public class ResultFormTests : IDisposable
         Assert.False(button.Enabled);
         Assert.Equal(0, form.SearchMode);
     }
+
+    [Fact]
+    public void TheDetailButtonOpensTheFilterDialogWhoseTamamHandsTheFilterBack()
+    {
+        TestApp.Execute("INSERT INTO Beyaz VALUES ('Ankara', 'Çankaya', 'Fen', 'İç', 'Yol'), ('İzmir', 'Bornova', 'Fen', 'İç', 'Bahçe')");
+        TestApp.Field<CheckBox>(form, "detailCheckBox").Checked = true;
+        TestApp.Field<Button>(form, "detailButton").PerformClick();
+        ConfigForm filter = Application.OpenForms.OfType<ConfigForm>().Single();
+
+        TestApp.Field<ComboBox>(filter, "kcbil").SelectedValue = "İzmir";
+        TestApp.Field<Button>(filter, "kbttamam").PerformClick();
+
+        Assert.Equal("Where İl ='İzmir'", form.commandText);
+        Assert.Equal(1, form.SearchMode);
+        // the reload's own SQL puts this filter where its FROM clause should be
+        Assert.Contains("Gösterişsiz Pc\tSQLite error", TestApp.Log());
+    }
 }
