@@ -454,7 +454,7 @@ public sealed class RecordEditorForm : Form
         dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Window;
         dataGridViewCellStyle1.Font = new System.Drawing.Font(StringResources.ur(1707871171), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
         dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
-        dataGridViewCellStyle1.Padding = new System.Windows.Forms.Padding(0, 3, 0, 3);
+        dataGridViewCellStyle1.Padding = new System.Windows.Forms.Padding(0);
         dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.YellowGreen;
         dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.Black;
         dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.False;

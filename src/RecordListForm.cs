@@ -272,7 +272,7 @@ public sealed class RecordListForm : Form
         dataGridViewCellStyle1.BackColor = SystemColors.Window;
         dataGridViewCellStyle1.Font = new Font(StringResources.ur(1707871171), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
         dataGridViewCellStyle1.ForeColor = SystemColors.ControlText;
-        dataGridViewCellStyle1.Padding = new Padding(0, 3, 0, 3);
+        dataGridViewCellStyle1.Padding = new Padding(0);
         dataGridViewCellStyle1.SelectionBackColor = Color.YellowGreen;
         dataGridViewCellStyle1.SelectionForeColor = Color.Black;
         dataGridViewCellStyle1.WrapMode = DataGridViewTriState.False;
