@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 /// <summary>
@@ -7,7 +8,7 @@ using System.Windows.Forms;
 /// </summary>
 public sealed class LogForm : Form
 {
-    private TextBox logTextBox;
+    private ListBox logListBox;
 
     public LogForm()
     {
@@ -20,7 +21,10 @@ public sealed class LogForm : Form
         {
             if (File.Exists(ErrorLogger.LogPath))
             {
-                logTextBox.Text = File.ReadAllText(ErrorLogger.LogPath);
+                // one item a logged error: ErrorLogger ends each with a new line; a lone '\r' in a message
+                // (SQLite's) would hide the rest of its line, so it is shown as a space
+                string[] lines = File.ReadAllText(ErrorLogger.LogPath).Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                logListBox.Items.AddRange(lines.Select(line => line.Replace('\r', ' ')).ToArray());
             }
         }
         catch (Exception ex)
@@ -31,22 +35,19 @@ public sealed class LogForm : Form
 
     private void InitializeComponent()
     {
-        this.logTextBox = new TextBox();
+        this.logListBox = new ListBox();
         this.SuspendLayout();
         // 
-        // logTextBox
+        // logListBox
         // 
-        this.logTextBox.Dock = DockStyle.Fill;
-        this.logTextBox.Multiline = true;
-        this.logTextBox.Name = "logTextBox";
-        this.logTextBox.ReadOnly = true;
-        this.logTextBox.ScrollBars = ScrollBars.Both;
-        this.logTextBox.WordWrap = false;
+        this.logListBox.Dock = DockStyle.Fill;
+        this.logListBox.HorizontalScrollbar = true;
+        this.logListBox.Name = "logListBox";
         // 
         // LogForm
         // 
         this.ClientSize = new System.Drawing.Size(800, 450);
-        this.Controls.Add(this.logTextBox);
+        this.Controls.Add(this.logListBox);
         this.Name = "LogForm";
         this.Text = "LogForm";
         this.Load += new EventHandler(this.LogForm_Load);

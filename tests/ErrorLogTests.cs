@@ -25,7 +25,15 @@ public class ErrorLogTests : IDisposable
         Assert.Equal("Gösterişsiz Pc", parts[1]);
         Assert.StartsWith("Could not find file '" + TestApp.Folder + "/Envanter.mdb'.", parts[2]);
 
+        // a start's three lines, whose SQLite messages hold a lone '\r': 60 lines in all, as a few days leave
+        TestApp.NewDatabase();
+        TestApp.Show(new MainForm()).Dispose();
+        string logged = string.Concat(Enumerable.Repeat(TestApp.Log(), 20));
+        File.WriteAllText(ErrorLogger.LogPath, logged);
+
         LogForm log = TestApp.Show(new LogForm());
-        Assert.Equal(lines[0] + Environment.NewLine, TestApp.Field<TextBox>(log, "logTextBox").Text);
+        string[] shown = TestApp.Field<ListBox>(log, "logListBox").Items.Cast<string>().ToArray();
+        Assert.Equal(60, shown.Length);
+        Assert.Equal(logged.Replace('\r', ' '), string.Concat(shown.Select(line => line + Environment.NewLine)));
     }
 }
