@@ -483,7 +483,9 @@ public sealed partial class ConfigForm : Form {
             }
 
             // With baglantilarDahil set, the combined options are unchecked too, so picking any
-            // single criterion cancels a combined İl+İlçe or Bölge+Departman choice.
+            // single criterion cancels a combined İl+İlçe or Bölge+Departman choice. Unchecking a
+            // combined option fires its handler, which turns its pair off, so the chosen option
+            // and input are turned back on after the loop.
             RadioButton[] secenekler = baglantilarDahil
                 ? new[] { krbil, krbilce, krbyil, krbmudurluk, krbemrno, krbbolge, krbdepartman, krbveriid, krbdatakodu, krbilceler, krbdepartmanlar }
                 : new[] { krbil, krbilce, krbyil, krbmudurluk, krbemrno, krbbolge, krbdepartman, krbveriid, krbdatakodu };
@@ -493,6 +495,11 @@ public sealed partial class ConfigForm : Form {
                 {
                     secenek.Checked = false;
                 }
+            }
+            secilenGiris.Enabled = true;
+            if (secilenSecenek != null)
+            {
+                secilenSecenek.Checked = true;
             }
         }
         catch (Exception ex)

@@ -52,10 +52,10 @@ public sealed partial class EntryEditForm : Form
 
     private void LoadRecord()
     {
+        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
             OleDbDataReader reader;
-        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         connection.Open();
 
         // The table name is built by appending LookupForm.ei to "Cihaz", so the value decides
@@ -90,6 +90,10 @@ public sealed partial class EntryEditForm : Form
             
             ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
+        finally
+        {
+            connection.Close();
+        }
 
 
     }
@@ -117,10 +121,10 @@ public sealed partial class EntryEditForm : Form
 
     private void UpdateRecord()
     {
+        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
             OleDbCommand command;
-        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         string query = "UPDATE Cihaz" + LookupForm.ei + " SET ALIM_TARIHI=@Post_Tarih, TEDARIK_FIRMA_ID = @Post_TedarikID,CIHAZ_ACIKLAMA=@Post_Cihaz_Aciklama,CIHAZ=@Post_Cihaz,CIHAZ_KDVSIZ_TUTAR=@Post_KDVsiz,CIHAZ_KDVLI_TUTAR=@Post_KDVdahil,CIHAZ_KDV_TOPLAM=@Post_KDVToplam,CIHAZ_KDV_ADET=@Post_KDVAdet,CIHAZ_KDV_TUTAR=@Post_KDVTutar,CIHAZ_TOPLAM_TUTAR=@Post_Net,CIHAZ_DETAY=@Post_Cihaz_Detay WHERE ID = @Post_ID";
         // Binding is positional, so the Add calls follow the order of the placeholders in the SQL
         // text.
@@ -176,14 +180,18 @@ public sealed partial class EntryEditForm : Form
             
             ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
+        finally
+        {
+            connection.Close();
+        }
     }
 
     private void InsertRecord()
     {
+        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
             OleDbCommand command;
-        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         // Unlike UPDATE, INSERT always targets the plain Cihaz table. Here too the Add order must
         // follow the Values list position by position.
         string query = "INSERT INTO Cihaz(CIHAZ_ID,ALIM_TARIHI,TEDARIK_FIRMA_ID,CIHAZ_ACIKLAMA,CIHAZ,CIHAZ_KDVSIZ_TUTAR,CIHAZ_KDVLI_TUTAR,CIHAZ_KDV_TOPLAM,CIHAZ_KDV_ADET,CIHAZ_KDV_TUTAR,CIHAZ_TOPLAM_TUTAR,CIHAZ_DETAY,AKTIF_MI) Values(@Post_ID,@Post_Tarih,@Post_TedarikID,@Post_Cihaz_Aciklama,@Post_Cihaz,@Post_KDVsiz,@Post_KDVdahil,@Post_KDVToplam,@Post_KDVAdet,@Post_KDVTutar,@Post_Net,@Post_Cihaz_Detay,@Post_AktifMi)";
@@ -237,6 +245,10 @@ public sealed partial class EntryEditForm : Form
         {
 
             ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+        }
+        finally
+        {
+            connection.Close();
         }
 
     }

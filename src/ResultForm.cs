@@ -86,9 +86,9 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 				// Requires commandText to contain "Where" with exactly that case. Otherwise
 				// IndexOf returns -1, Substring throws, and the error is only logged.
 				int index = commandText.IndexOf("Where");
-				string cikar2 = "Select GostercAd as [Göstericad], GostercSeriNo as [SeriNo], GostercSahipAd + ' ' + GostercSahipSoyad as [Sahip], MarkaAdi as [Marka], GostercModelAdi as [Model], GostercIslemciMarka+' '+GostercIslemciModel as [İşlemci], GostercRam as [Ram], GostercDepolamaAlani1+'('+GostercDepolamaCesidi1+')  '+GostercDepolamaAlani2+'('+GostercDepolamaCesidi2+')' as [Depolama Alanı], OSAdi+'('+OSSurumu+')' AS [OS Bilgisi],DepartmanAdi+' / '+LokasyonAdi as [Bulunduğu Yer], GostericIpAdresi as [IpAdresi], GostercAcilisTarih as [Açılış Tarihi], GostercAciklama as [Açıklama] ";
+				string cikar2 = "Select GostercAd as [Göstericad], GostercSeriNo as [SeriNo], GostercSahipAd + ' ' + GostercSahipSoyad as [Sahip], MarkaAdi as [Marka], GostercModelAdi as [Model], GostercIslemciMarka+' '+GostercIslemciModel as [İşlemci], GostercRam as [Ram], GostercDepolamaAlani1+'('+GostercDepolamaCesidi1+')  '+GostercDepolamaAlani2+'('+GostercDepolamaCesidi2+')' as [Depolama Alanı], OSAdi+'('+OSSurumu+')' AS [OS Bilgisi],DepartmanAdi+' / '+LokasyonAdi as [Bulunduğu Yer], GostericIpAdresi as [IpAdresi], GostercAcilisTarih as [Açılış Tarihi], GostercAciklama as [Açıklama] from tblGosterici g inner join tblDepartman d on d.DepartmanId=g.GostercDepartman inner join tblMarka m on m.MarkaId=g.GostercModelMarkaId inner join tblOS os on os.OSId=g.GostercOS inner join tblLokasyon l on l.LokasyonId=d.DepartmanLokasyon ";
 				string texti = commandText.Substring(index);
-				divide = cikar2 + texti.Replace("(/i)tblCihaz", string.Empty) + "Where GostercAd LIKE (?)";
+				divide = cikar2 + texti.Replace("(/i)tblCihaz", string.Empty) + " And GostercAd LIKE (?)";
 				cmd.SelectCommand.CommandText = divide;
 				// OLE DB parameters are positional '?' marks, so one value is added per mark, all
 				// the same pattern. For example, two marks split the text into three pieces,

@@ -51,5 +51,14 @@ public class ConfigFormTests : IDisposable
 
         TestApp.Field<ComboBox>(form, "kcbmudurluk").SelectedValue = "Park";
         Assert.Equal("Where Müdürlük= 'Park'", TestApp.Field<string>(form, "alansecim"));
+
+        // from the combined province and district choice back to the province alone
+        TestApp.Field<RadioButton>(form, "krbilceler").Checked = true;
+        Assert.True(TestApp.Field<ComboBox>(form, "kcbilce").Enabled);
+        TestApp.Field<RadioButton>(form, "krbil").PerformClick();
+        Assert.True(TestApp.Field<ComboBox>(form, "kcbil").Enabled);
+        Assert.True(TestApp.Field<RadioButton>(form, "krbil").Checked);
+        Assert.False(TestApp.Field<ComboBox>(form, "kcbilce").Enabled);
+        Assert.False(TestApp.Field<RadioButton>(form, "krbilceler").Checked);
     }
 }

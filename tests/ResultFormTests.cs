@@ -38,6 +38,14 @@ public class ResultFormTests : IDisposable
 
         TestApp.Field<TextBox>(form, "searchTextBox").Text = "02";
         Assert.Equal(new[] { "Ece Demir" }, grid.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => row.Cells["Sahip"].Value));
+
+        // a caller's filter, with the search box
+        TestApp.Field<TextBox>(form, "searchTextBox").Text = "PC";
+        form.commandText = "Where GostercRam = '16GB'";
+        form.SearchMode = 1;
+        form.LoadResults();
+        Assert.Equal(new[] { "Ece Demir" }, grid.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => row.Cells["Sahip"].Value));
+        Assert.Equal("Toplam 1 Göstericiniz Var.", TestApp.Field<Label>(form, "countLabel").Text);
         Assert.Equal(string.Empty, TestApp.Log());
     }
 
@@ -92,7 +100,5 @@ public class ResultFormTests : IDisposable
 
         Assert.Equal("Where İl ='İzmir'", form.commandText);
         Assert.Equal(1, form.SearchMode);
-        // the reload's own SQL puts this filter where its FROM clause should be
-        Assert.Contains("Gösterişsiz Pc\tSQLite error", TestApp.Log());
     }
 }
