@@ -44,7 +44,7 @@ public sealed class CategoryForm : Form
         try
         {
             OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
-            string query2 = "SELECT distinct *  FROM tbl_markalar where ad LIKE ? ORDER By id DESC";
+            string query2 = "SELECT distinct *  FROM tbl_markalar where ad LIKE ? and durum=1 ORDER By id DESC";
             OleDbDataAdapter dataadapter2 = new OleDbDataAdapter(query2, connection);
             dataadapter2.SelectCommand.Parameters.AddWithValue("@ad", "%" + txtara.Text + "%");
             DataSet ds = new DataSet();
@@ -61,11 +61,11 @@ public sealed class CategoryForm : Form
 
     private void btnekle_Click(object sender, EventArgs e)
     {
+        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
             if (txtara.Text != string.Empty)
             {
-                OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
                 connection.Open();
                 string query = AppState.iv + " Values('" + txtara.Text.Replace("'", "''") + StringResources.ur(1707875312);
                 OleDbCommand cmd = new OleDbCommand(query, connection);
@@ -80,7 +80,7 @@ public sealed class CategoryForm : Form
             else
             {
                 MessageBox.Show("BOŞ GİREMEZSİNİZ!", "EKLE", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.ActiveControl = txtduzenle;
+                this.ActiveControl = txtara;
             }
 
         }
@@ -88,12 +88,20 @@ public sealed class CategoryForm : Form
         {
             ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
+        finally
+        {
+            connection.Close();
+        }
     }
 
     private void dgw_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         try
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             id = dgw.Rows[e.RowIndex].Cells[0].Value.ToString();
             btnduzenle();
         }
@@ -144,7 +152,10 @@ public sealed class CategoryForm : Form
             {
                 if (NameExists(txtduzenle.Text) == 0)
                 {
-                    update();
+                    if (!update())
+                    {
+                        return;
+                    }
                     MsSql();
                     MessageBox.Show("DÜZENLENDİ!", "SİXTAYSIS CIHAZ ENVANTER", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     btnduzelt.Text = "DÜZELT";
@@ -155,7 +166,7 @@ public sealed class CategoryForm : Form
                 }
                 else
                 {
-                    MessageBox.Show("BU " + btnduzelt.Text + " ZATEN KULLANILIYOR!", "UYARI!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("BU " + txtduzenle.Text + " ZATEN KULLANILIYOR!", "UYARI!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.ActiveControl = txtara;
                 }
             }
@@ -167,11 +178,11 @@ public sealed class CategoryForm : Form
         }
     }
 
-    private void update()
+    private bool update()
     {
+        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
-            OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
             connection.Open();
             string query = "update tbl_markalar set ad=? where id=?";
             OleDbCommand cmd = new OleDbCommand(query, connection);
@@ -179,10 +190,16 @@ public sealed class CategoryForm : Form
             cmd.Parameters.AddWithValue("@id", id);
             cmd.ExecuteNonQuery();
             connection.Close();
+            return true;
         }
         catch (Exception mesaj)
         {
             ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            return false;
+        }
+        finally
+        {
+            connection.Close();
         }
     }
 
@@ -190,30 +207,37 @@ public sealed class CategoryForm : Form
     {
         int sonuc = 0;
         OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
-        connection.Open();
-        string query = "select ad from tbl_markalar where ad=? and durum=1 and id!=?";
-        OleDbCommand cmd = new OleDbCommand(query, connection);
-        cmd.Parameters.AddWithValue("@ad", adi ?? string.Empty);
-        cmd.Parameters.AddWithValue("@id", id ?? string.Empty);
-        OleDbDataReader reader;
-        reader = cmd.ExecuteReader();
-        while (reader.Read())
+        try
         {
-            sonuc = 1;
-        }
+            connection.Open();
+            string query = "select ad from tbl_markalar where ad=? and durum=1 and id!=?";
+            OleDbCommand cmd = new OleDbCommand(query, connection);
+            cmd.Parameters.AddWithValue("@ad", adi ?? string.Empty);
+            cmd.Parameters.AddWithValue("@id", id ?? string.Empty);
+            OleDbDataReader reader;
+            reader = cmd.ExecuteReader();
+            while (reader.Read())
+            {
+                sonuc = 1;
+            }
 
-        connection.Close();
+            connection.Close();
+        }
+        finally
+        {
+            connection.Close();
+        }
         return sonuc;
     }
 
 
     private void btnsil_Click(object sender, EventArgs e)
     {
+        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
             if (id != string.Empty)
             {
-                OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
                 connection.Open();
                 string query = "UPDATE tbl_markalar set durum=0 where id=?";
                 OleDbCommand cmd = new OleDbCommand(query, connection);
@@ -233,6 +257,10 @@ public sealed class CategoryForm : Form
         catch (Exception ex)
         {
             ErrorLogger.eh(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+        }
+        finally
+        {
+            connection.Close();
         }
     }
 

@@ -148,11 +148,11 @@ public sealed class RecordEditorForm : Form
     /// </summary>
     private void btn_kaydet_Click(object sender, EventArgs e)
     {
+        OleDbConnection baglanti = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
             if (tb_ara.Text != string.Empty)
             {
-                OleDbConnection baglanti = new OleDbConnection(ConnectionConfig.GetConnectionString());
                 baglanti.Open();
 
                 string sorgu = AppState.ix + StringResources.ur(1707901155) + cb_departmanlar.SelectedValue.ToString().Replace("'", "''") +
@@ -179,18 +179,25 @@ public sealed class RecordEditorForm : Form
         {
             ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
+        finally
+        {
+            baglanti.Close();
+        }
     }
     #endregion
 
     #region KAYIT GUNCELLE
     /// <summary>
-    /// Clicking a header gives RowIndex -1, and Rows[-1] throws. The exception is logged, and id
-    /// keeps its previous value.
+    /// Clicking a header gives RowIndex -1, which selects nothing, and id keeps its previous value.
     /// </summary>
     private void WorkerList_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         try
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             id = workerList.Rows[e.RowIndex].Cells[0].Value.ToString();
             kayıtGetir();
         }
@@ -235,7 +242,11 @@ public sealed class RecordEditorForm : Form
         {
             // The button text acts as the mode flag: "Editar" enters edit mode and "Guardar"
             // saves. Renaming the button text breaks this toggle.
-            if (btn_duzenle.Text == "Editar")
+            if (btn_duzenle.Text == "Editar" && id == string.Empty)
+            {
+                MessageBox.Show("Por favor elija un trabajador", "Informacion", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            else if (btn_duzenle.Text == "Editar")
             {
                 btn_duzenle.Text = "Guardar";
                 // Locks the grid, add and delete while editing, so id stays on the worker being
@@ -253,7 +264,10 @@ public sealed class RecordEditorForm : Form
                 // the form stays in edit mode with focus on the name field.
                 if (RecordExists(tb_ad.Text) == 0)
                 {
-                    guncelle();
+                    if (!guncelle())
+                    {
+                        return;
+                    }
                     tabloDoldur();
                     MessageBox.Show("El trabajador ha sido actualizado satisfactoriamente.", "EXITO", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     btn_duzenle.Text = "Editar";
@@ -284,7 +298,7 @@ public sealed class RecordEditorForm : Form
     /// OleDb binds "?" parameters by position, not by name, so the three AddWithValue calls must
     /// keep the order of the placeholders: department, name, id.
     /// </summary>
-    private void guncelle()
+    private bool guncelle()
     {
         try
         {
@@ -298,10 +312,12 @@ public sealed class RecordEditorForm : Form
             cmd.Parameters.AddWithValue("?", id);
             cmd.ExecuteNonQuery();
             baglanti.Close();
+            return true;
         }
         catch (Exception hata)
         {
             ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            return false;
         }
     }
 

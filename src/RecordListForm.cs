@@ -29,6 +29,7 @@ public sealed class RecordListForm : Form
         try
         {
             ParentNameTextBox.Text = MainForm.OriginalTitle;
+            SelectedId = string.Empty;
             LoadRecords();
         }
         catch (Exception mesaj)
@@ -83,6 +84,7 @@ public sealed class RecordListForm : Form
 
     private void btnsil_Click(object sender, EventArgs e)
     {
+        OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
             if (SelectedId != string.Empty)
@@ -90,13 +92,13 @@ public sealed class RecordListForm : Form
                 DialogResult drsil = MessageBox.Show("SEÇMİŞ OLDUĞUNUZ KAYDI SİLMEK İSTİYORMUSUNUZ?", "SİXTAYSIS CIHAZ ENVANTER", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 if (drsil == DialogResult.Yes)
                 {
-                    OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
                     connection.Open();
                     string query = "update permohtar set durum=0 where id=?";
                     OleDbCommand cmd = new OleDbCommand(query, connection);
                     cmd.Parameters.AddWithValue("@id", SelectedId ?? string.Empty);
                     cmd.ExecuteNonQuery();
                     connection.Close();
+                    SelectedId = string.Empty;
                     MessageBox.Show("SİLİNDİ!", "SİXTAYSIS CIHAZ ENVANTER", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     LoadRecords();
                     MainForm fr = (MainForm)Application.OpenForms["ba"];
@@ -116,12 +118,20 @@ public sealed class RecordListForm : Form
         {
             ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
+        finally
+        {
+            connection.Close();
+        }
     }
 
     private void dgw_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         try
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             SelectedId = dgw.Rows[e.RowIndex].Cells[0].Value.ToString();
         }
         catch (Exception mesaj)

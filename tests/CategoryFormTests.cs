@@ -45,6 +45,7 @@ public class CategoryFormTests : IDisposable
 
         Assert.Equal(new[] { "SİLİNDİ!" }, TestApp.Answering(() => Click("btnsil")));
         Assert.Equal(new[] { "0" }, TestApp.Query("SELECT durum FROM tbl_markalar WHERE id = 2"));
+        Assert.Empty(Listed());
     }
 
     [Fact]
@@ -57,8 +58,15 @@ public class CategoryFormTests : IDisposable
         TestApp.Call(form, "dgw_CellClick", null, new DataGridViewCellEventArgs(1, 0));
         Click("btnduzelt");
         TestApp.Field<TextBox>(form, "txtduzenle").Text = "Asus";
-        Assert.Equal(new[] { "BU KAYDET ZATEN KULLANILIYOR!" }, TestApp.Answering(() => Click("btnduzelt")));
+        Assert.Equal(new[] { "BU Asus ZATEN KULLANILIYOR!" }, TestApp.Answering(() => Click("btnduzelt")));
         Assert.Equal(new[] { "HP" }, TestApp.Query("SELECT ad FROM tbl_markalar WHERE id = 3"));
         Assert.Equal(string.Empty, TestApp.Log());
+
+        // a save that the database refuses is not reported as done
+        TestApp.Execute("CREATE TRIGGER kilit BEFORE UPDATE ON tbl_markalar BEGIN SELECT RAISE(FAIL, 'kilitli'); END");
+        TestApp.Field<TextBox>(form, "txtduzenle").Text = "HP Inc";
+        Assert.Empty(TestApp.Answering(() => Click("btnduzelt")));
+        Assert.Equal("KAYDET", TestApp.Field<Button>(form, "btnduzelt").Text);
+        Assert.Contains("kilitli", TestApp.Log());
     }
 }

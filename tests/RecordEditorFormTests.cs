@@ -67,5 +67,12 @@ public class RecordEditorFormTests : IDisposable
         Assert.Equal(new[] { "Guardar sirasinda bir hata oluştu..  kontrol edin." }, TestApp.Answering(() => Click("btn_duzenle")));
         Assert.Equal(new[] { "Ana" }, TestApp.Query("SELECT isci FROM worker WHERE id = 1"));
         Assert.Equal(string.Empty, TestApp.Log());
+
+        // a save that the database refuses is not reported as done
+        TestApp.Execute("CREATE TRIGGER kilit BEFORE UPDATE ON worker BEGIN SELECT RAISE(FAIL, 'bloqueado'); END");
+        TestApp.Field<TextBox>(form, "tb_ad").Text = "Ana Ruiz";
+        Assert.Empty(TestApp.Answering(() => Click("btn_duzenle")));
+        Assert.Equal("Guardar", TestApp.Field<Button>(form, "btn_duzenle").Text);
+        Assert.Contains("bloqueado", TestApp.Log());
     }
 }

@@ -37,6 +37,12 @@ public class RecordListFormTests : IDisposable
 
         Assert.Equal(new[] { "SEÇMİŞ OLDUĞUNUZ KAYDI SİLMEK İSTİYORMUSUNUZ?", "SİLİNDİ!" }, TestApp.Answering(DialogResult.Yes, () => Click("btnsil")));
         Assert.Equal(new[] { "1", "0" }, TestApp.Query("SELECT durum FROM permohtar ORDER BY id"));
+
+        // the deleted record, and a list opened afterwards, hold no selection
+        Assert.Equal(new[] { "LÜTFEN BİR KAYIT SEÇİN!" }, TestApp.Answering(() => Click("btnsil")));
+        RecordListForm.SelectedId = "1";
+        RecordListForm other = TestApp.Show(new RecordListForm());
+        Assert.Equal(new[] { "LÜTFEN BİR KAYIT SEÇİN!" }, TestApp.Answering(() => TestApp.Field<Button>(other, "btnsil").PerformClick()));
     }
 
     [Fact]
