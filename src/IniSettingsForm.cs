@@ -23,7 +23,9 @@ public sealed partial class IniSettingsForm : Form
         try
         {
             WritePrivateProfileString("YONETICI", "BARKOD", barcodeBox.Text, System.Windows.Forms.Application.StartupPath + "\\CTController.ini");
-            WritePrivateProfileString("YONETICI", "CIHAZ_DEPARTMAN", departmentBox.Text, System.Windows.Forms.Application.StartupPath + "\\CTController.ini");
+            // An INI value is one line, so the box's lines are joined with "\n", and the load
+            // handler splits them again.
+            WritePrivateProfileString("YONETICI", "CIHAZ_DEPARTMAN", string.Join("\\n", departmentBox.Lines), System.Windows.Forms.Application.StartupPath + "\\CTController.ini");
             
         }
         catch (System.Exception ex)
@@ -49,7 +51,7 @@ public sealed partial class IniSettingsForm : Form
 
             System.Text.StringBuilder departmentValue = new System.Text.StringBuilder(255);
             GetPrivateProfileString("YONETICI", "CIHAZ_DEPARTMAN", string.Empty, departmentValue, 255, System.Windows.Forms.Application.StartupPath + "\\CTController.ini");
-            departmentBox.Text = departmentValue.ToString();
+            departmentBox.Lines = departmentValue.ToString().Split(new[] { "\\n" }, System.StringSplitOptions.None);
 
         }
         catch (System.Exception ex)

@@ -541,9 +541,9 @@ public sealed class MainForm : Form
     #region Detaylar Labellere Cihaz Verilerinin Doldurulması
     private void LoadSelectedRecord()
     {
+        OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
-            OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
             OleDbDataReader Reader;
             myAccessConn.Open();
             string[] queryString = new string[5];
@@ -600,6 +600,10 @@ public sealed class MainForm : Form
         {
             ErrorLogger.hataGoster(Hata.Message + System.Environment.NewLine + Hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
+        finally
+        {
+            myAccessConn.Close();
+        }
     }
     #endregion
 
@@ -635,8 +639,12 @@ public sealed class MainForm : Form
                 {
                     if (!RecordExists())
                     {
+                        if (!InsertRecord())
+                        {
+                            return;
+                        }
                         addButton.Text = StringResources.Get(1707874988);
-                        InsertRecord();
+                        SelectedRecordId = string.Empty;
                         RefreshGrid();
                         SetEditState(true, false, false, false, true);
                         updateButton.Enabled = true;
@@ -708,11 +716,11 @@ public sealed class MainForm : Form
         }
     }
 
-    private void InsertRecord()
+    private bool InsertRecord()
     {
+        OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
-            OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
             string[] queryString = new string[5];
             queryString[0] = StringResources.Get(1707875099);
             queryString[1] = AppState.InsertKeyColumn;
@@ -761,18 +769,24 @@ public sealed class MainForm : Form
             command.ExecuteNonQuery();
             myAccessConn.Close();
             MessageBox.Show(StringResources.Get(1707868458), StringResources.Get(1707868521), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return true;
         }
         catch (Exception Hata)
         {
             ErrorLogger.hataGoster(Hata.Message + System.Environment.NewLine + Hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            return false;
+        }
+        finally
+        {
+            myAccessConn.Close();
         }
     }
 
     private string NextRecordCode()
     {
+        OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
-            OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
             myAccessConn.Open();
             string query = StringResources.Get(1707868502) + AppState.CounterColumn + StringResources.Get(1707868834);
             OleDbCommand command = new OleDbCommand(query, myAccessConn);
@@ -801,6 +815,10 @@ public sealed class MainForm : Form
         {
             ErrorLogger.hataGoster(Hata.Message + System.Environment.NewLine + Hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             return string.Empty;
+        }
+        finally
+        {
+            myAccessConn.Close();
         }
     }
 
@@ -1016,9 +1034,9 @@ public sealed class MainForm : Form
 
     private void UpdateRecord()
     {
+        OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
-            OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
             string[] listMessage = new string[7];
             listMessage[0] = StringResources.Get(1707868965);
             listMessage[1] = AppState.UpdateNameColumn;
@@ -1072,6 +1090,10 @@ public sealed class MainForm : Form
         catch (Exception Hata)
         {
             ErrorLogger.hataGoster(Hata.Message + System.Environment.NewLine + Hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+        }
+        finally
+        {
+            myAccessConn.Close();
         }
     }
     #endregion

@@ -24,15 +24,15 @@ public sealed class ReportViewerForm : Form
 
     private void ReportViewerForm_Load(object sender, EventArgs e)
     {
+        OleDbConnection Baglanti = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
-            OleDbConnection Baglanti = new OleDbConnection(ConnectionConfig.GetConnectionString());
             Baglanti.Open();
 
-            // BETWEEN includes both end dates. The name filter is the only "?" placeholder, so it
-            // is the one positional parameter.
-            String sorgu = @"select * from pro where (ProcessDate between #" + startDate.ToShortDateString() + "#" +
-             " and #" + endDate.ToShortDateString() + "#) " + "and name = ?";
+            // BETWEEN includes both end dates, written month first as Jet reads them in any culture.
+            // The name filter is the only "?" placeholder, so it is the one positional parameter.
+            String sorgu = @"select * from pro where (ProcessDate between #" + startDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#" +
+             " and #" + endDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#) " + "and name = ?";
             OleDbCommand CMD = new OleDbCommand(sorgu, Baglanti);
             CMD.Parameters.AddWithValue("?", selectionCriteria ?? string.Empty);
             OleDbDataAdapter DA = new OleDbDataAdapter(CMD);
@@ -63,6 +63,10 @@ public sealed class ReportViewerForm : Form
         {
 
             ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+        }
+        finally
+        {
+            Baglanti.Close();
         }
     }
 

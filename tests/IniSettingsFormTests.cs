@@ -43,6 +43,10 @@ public class IniSettingsFormTests : IDisposable
         Assert.Equal("Bilgi İşlem", Shown("departmentBox"));
         Assert.Equal("[YONETICI]\r\nBARKOD=8690001\r\nCIHAZ_DEPARTMAN=Bilgi İşlem\r\n", File.ReadAllText(IniFile));
         Assert.Equal(string.Empty, TestApp.Log());
+
+        Save("8690001", "Bilgi İşlem\r\nDepo");
+        Assert.Equal(new[] { "Bilgi İşlem", "Depo" }, TestApp.Field<TextBox>(TestApp.Show(new IniSettingsForm()), "departmentBox").Lines);
+        Assert.Equal("[YONETICI]\r\nBARKOD=8690001\r\nCIHAZ_DEPARTMAN=Bilgi İşlem\\nDepo\r\n", File.ReadAllText(IniFile));
     }
 
     [Fact]

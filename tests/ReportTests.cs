@@ -32,6 +32,23 @@ public class ReportTests : IDisposable
         return page.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[column].Value.ToString()).ToArray();
     }
 
+    /// <summary>
+    /// Opens the form under a culture that writes the day before the month.
+    /// </summary>
+    static T ShowInBritishCulture<T>(T form) where T : Form
+    {
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+        try
+        {
+            return TestApp.Show(form);
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+    }
+
     static string Parameter(Form form, string name)
     {
         ParameterField field = Viewer(form).ParameterFieldInfo.Single();
@@ -57,6 +74,7 @@ public class ReportTests : IDisposable
         Assert.Equal(new[] { "Can", "Efe" }, Shown(form, "AtananAd"));
         Assert.Equal(new[] { "PC-01", "PC-02" }, Shown(form, "Göstericə"));
         Assert.Equal("Yönetici", Parameter(form, "DepartmanAdi"));
+        Assert.Equal(new[] { "Can", "Efe" }, Shown(ShowInBritishCulture(new ReportForm2()), "AtananAd"));
         Assert.Equal(string.Empty, TestApp.Log());
 
         ReportForm2.ReportFilter = "Bilgi";
@@ -76,6 +94,7 @@ public class ReportTests : IDisposable
 
         Assert.Equal(new[] { "2024-01-05", "2024-02-01" }, Shown(form, "ProcessDate"));
         Assert.Equal("Yönetici", Parameter(form, "channelno"));
+        Assert.Equal(new[] { "2024-01-05", "2024-02-01" }, Shown(ShowInBritishCulture(new ReportViewerForm()), "ProcessDate"));
         Assert.Equal(string.Empty, TestApp.Log());
     }
 

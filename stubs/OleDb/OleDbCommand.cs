@@ -1,6 +1,7 @@
 // Stand-in for System.Data.OleDb.OleDbCommand (see OleDbConnection.cs). It rewrites the Jet SQL the
 // program gives into SQLite's: parameters bind by position in the order they were added, whether the
-// SQL marks them with ? or with @names; #date# literals become ISO dates; + next to a text literal joins.
+// SQL marks them with ? or with @names; #date# literals, read month first as Jet reads them, become ISO
+// dates; + next to a text literal joins.
 using System.Globalization;
 using System.Text;
 using Mono.Data.Sqlite;
@@ -68,7 +69,7 @@ namespace System.Data.OleDb
                 else if (c == '#' && sql.IndexOf('#', i + 1) > i)
                 {
                     int end = sql.IndexOf('#', i + 1);
-                    DateTime date = DateTime.Parse(sql.Substring(i + 1, end - i - 1), CultureInfo.CurrentCulture);
+                    DateTime date = DateTime.Parse(sql.Substring(i + 1, end - i - 1), CultureInfo.InvariantCulture);
                     result.Append('\'').Append(date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)).Append('\'');
                     i = end + 1;
                 }
