@@ -140,7 +140,11 @@ public sealed class CategoryForm : Form
     {
         try
         {
-            if (btnduzelt.Text == "DÜZELT")
+            if (btnduzelt.Text == "DÜZELT" && id == string.Empty)
+            {
+                MessageBox.Show("BİR KAYIT SEÇMELİSİNİZ!", "UYARI!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (btnduzelt.Text == "DÜZELT")
             {
                 btnduzelt.Text = "KAYDET";
                 dgw.Enabled = false;
