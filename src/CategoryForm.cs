@@ -34,7 +34,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
 
     }
@@ -55,7 +55,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -86,7 +86,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
         finally
         {
@@ -107,7 +107,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -132,7 +132,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -178,7 +178,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -198,7 +198,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
             return false;
         }
         finally
@@ -260,7 +260,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.eh(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
         finally
         {
@@ -276,7 +276,7 @@ public sealed class CategoryForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 

@@ -46,7 +46,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
 
@@ -88,7 +88,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
         finally
         {
@@ -115,7 +115,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
 
@@ -178,7 +178,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
         finally
         {
@@ -244,7 +244,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
 
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
         finally
         {
@@ -272,7 +272,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
 
@@ -285,7 +285,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -316,7 +316,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
 
@@ -329,7 +329,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
 
@@ -342,7 +342,7 @@ public sealed partial class EntryEditForm : Form
         catch (System.Exception ex)
         {
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
 

@@ -13,18 +13,13 @@ static class ErrorLogger
         get { return Path.Combine(Application.StartupPath, "ErrorLog.txt"); }
     }
 
-    public static void eh(string message, string title, string time)
+    public static void hataGoster(string message, string title, string time)
     {
         File.AppendAllText(LogPath, time + "\t" + title + "\t" + message.Replace(Environment.NewLine, " ") + Environment.NewLine);
     }
 
-    public static void hataGoster(string message, string title, string time)
-    {
-        eh(message, title, time);
-    }
-
     public static void Basarisiz(string message, string title, string time)
     {
-        eh(message, title, time);
+        hataGoster(message, title, time);
     }
 }

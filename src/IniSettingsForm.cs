@@ -31,7 +31,7 @@ public sealed partial class IniSettingsForm : Form
         catch (System.Exception ex)
         {
 
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
 
@@ -58,7 +58,7 @@ public sealed partial class IniSettingsForm : Form
         {
 
             
-            ErrorLogger.eh(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
 

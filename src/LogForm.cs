@@ -29,7 +29,7 @@ public sealed class LogForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.eh(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
 

@@ -25,7 +25,7 @@ public sealed class LookupForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.eh(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -41,7 +41,7 @@ public sealed class LookupForm : Form
         }
         catch (Exception ex)
         {
-            ErrorLogger.eh(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
 

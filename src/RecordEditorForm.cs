@@ -49,7 +49,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -76,7 +76,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -104,7 +104,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -138,7 +138,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -177,7 +177,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
         finally
         {
@@ -203,7 +203,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
     /// <summary>
@@ -231,7 +231,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -290,7 +290,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
 
@@ -316,7 +316,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
             return false;
         }
     }
@@ -380,7 +380,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
     #endregion
@@ -397,7 +397,7 @@ public sealed class RecordEditorForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
     #endregion

@@ -34,7 +34,7 @@ public sealed class RecordListForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
 
     }
@@ -62,7 +62,7 @@ public sealed class RecordListForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -78,7 +78,7 @@ public sealed class RecordListForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -116,7 +116,7 @@ public sealed class RecordListForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
         finally
         {
@@ -136,7 +136,7 @@ public sealed class RecordListForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -153,7 +153,7 @@ public sealed class RecordListForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -177,7 +177,7 @@ public sealed class RecordListForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 
@@ -189,7 +189,7 @@ public sealed class RecordListForm : Form
         }
         catch (Exception mesaj)
         {
-            ErrorLogger.eh(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(mesaj.Message + Environment.NewLine + mesaj.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
 

@@ -25,7 +25,7 @@ public sealed class ReportForm : Form
         }
         catch (Exception hata)
         {
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
 

@@ -50,7 +50,7 @@ public sealed partial class ReportForm2 : System.Windows.Forms.Form
 				crystalReportViewer1.ParameterFieldInfo = myParams;
 			}
 		} catch (Exception exc) {
-			ErrorLogger.eh(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.hataGoster(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		} finally {
 			cn2.Close();
 		}

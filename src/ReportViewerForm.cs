@@ -62,7 +62,7 @@ public sealed class ReportViewerForm : Form
         catch (Exception hata)
         {
 
-            ErrorLogger.eh(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            ErrorLogger.hataGoster(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
         finally
         {

@@ -64,7 +64,7 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 		try {
 			LoadResults();
 		} catch (Exception exc) {
-			ErrorLogger.eh(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.hataGoster(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -104,7 +104,7 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 			cc.Close();
 			countLabel.Text = "Toplam " + (resultGrid.RowCount - 1) + " Göstericiniz Var.";
 		} catch (Exception exc) {
-			ErrorLogger.eh(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.hataGoster(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -116,7 +116,7 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 		try {
 			LoadResults();
 		} catch (Exception exc) {
-			ErrorLogger.eh(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.hataGoster(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -127,7 +127,7 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 			az.launchTarget =  "Departman";
 			az.Show();
 		} catch (Exception exc) {
-			ErrorLogger.eh(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.hataGoster(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 
@@ -142,7 +142,7 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 				LoadResults();
 			}
 		} catch (Exception exc) {
-			ErrorLogger.eh(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			ErrorLogger.hataGoster(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
 	}
 }
