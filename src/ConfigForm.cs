@@ -31,7 +31,7 @@ public sealed partial class ConfigForm : Form {
     /// a restored year never survives loading. Setting it also fires ktxtyil_TextChanged, which
     /// rebuilds alansecim and saves LastRowKey.
     /// </summary>
-    private void kgoruntule_Load(object vb, EventArgs va)
+    private void kgoruntule_Load(object sender, EventArgs e)
     {
         try
         {
@@ -237,7 +237,7 @@ public sealed partial class ConfigForm : Form {
     /// kcbilce_SelectedIndexChanged, which overwrites alansecim. This handler therefore sets
     /// alansecim after the reload, so the province filter is the one that stays.
     /// </summary>
-    private void kcbil_SelectedIndexChanged(object sender, EventArgs vb)
+    private void kcbil_SelectedIndexChanged(object sender, EventArgs e)
     {
         try
         {
@@ -265,7 +265,7 @@ public sealed partial class ConfigForm : Form {
     /// does nothing. The target is looked up by form name, so if that form is not open the cast
     /// result is null and the call throws, and the error is only logged.
     /// </summary>
-    private void kbttamam_Click(object vb, EventArgs va)
+    private void kbttamam_Click(object sender, EventArgs e)
     {
         try
         {
@@ -290,7 +290,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void ktxtyil_TextChanged(object vb, EventArgs va)
+    private void ktxtyil_TextChanged(object sender, EventArgs e)
     {
         try
         {
@@ -305,7 +305,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void kcbil_DropDownClosed(object vb, EventArgs va)
+    private void kcbil_DropDownClosed(object sender, EventArgs e)
     {
         try
         {
@@ -320,7 +320,7 @@ public sealed partial class ConfigForm : Form {
     /// <summary>
     /// Also marks "İlce" in MainForm.SelectedCode; the reset button puts it back to "İl".
     /// </summary>
-    private void kcbilce_DropDownClosed(object vb, EventArgs va)
+    private void kcbilce_DropDownClosed(object sender, EventArgs e)
     {
         try
         {
@@ -333,7 +333,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void kcbmudurluk_DropDownClosed(object vb, EventArgs va)
+    private void kcbmudurluk_DropDownClosed(object sender, EventArgs e)
     {
         try
         {
@@ -350,7 +350,7 @@ public sealed partial class ConfigForm : Form {
     /// list. Setting ktxtyil to "0" fires its TextChanged, which saves "0" as LastRowKey again and
     /// sets alansecim to a year filter.
     /// </summary>
-    private void kbtyenile_Click(object vb, EventArgs va)
+    private void kbtyenile_Click(object sender, EventArgs e)
     {
         try
         {
@@ -377,7 +377,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void kcbbolge_DropDownClosed(object vb, EventArgs va)
+    private void kcbbolge_DropDownClosed(object sender, EventArgs e)
     {
         try
         {
@@ -393,7 +393,7 @@ public sealed partial class ConfigForm : Form {
     /// If no region has been remembered yet, the region list is opened so that one can be chosen
     /// for the pair. The department value is saved in either case.
     /// </summary>
-    private void kcbdepartman_DropDownClosed(object vb, EventArgs va)
+    private void kcbdepartman_DropDownClosed(object sender, EventArgs e)
     {
         try
         {
@@ -508,7 +508,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void krbil_Click(object vb, EventArgs va)
+    private void krbil_Click(object sender, EventArgs e)
     {
         try
         {
@@ -528,7 +528,7 @@ public sealed partial class ConfigForm : Form {
     /// This fills the district list with all districts, not just one province's. alantur stays
     /// "İl", so selecting a district filters on district alone.
     /// </summary>
-    private void krbilce_Click(object vb, EventArgs va)
+    private void krbilce_Click(object sender, EventArgs e)
     {
         try
         {
@@ -542,7 +542,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void krbyil_Click(object vb, EventArgs va)
+    private void krbyil_Click(object sender, EventArgs e)
     {
         try
         {
@@ -554,7 +554,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void krbmudurluk_Click(object vb, EventArgs va)
+    private void krbmudurluk_Click(object sender, EventArgs e)
     {
         try
         {
@@ -566,7 +566,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void krbemrno_Click(object vb, EventArgs va)
+    private void krbemrno_Click(object sender, EventArgs e)
     {
         try
         {
@@ -578,7 +578,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void krbbolge_Click(object vb, EventArgs va)
+    private void krbbolge_Click(object sender, EventArgs e)
     {
         try
         {
@@ -594,7 +594,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void krbdepartman_Click(object vb, EventArgs va)
+    private void krbdepartman_Click(object sender, EventArgs e)
     {
         try
         {
@@ -608,7 +608,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void krbveriid_Click(object vb, EventArgs va)
+    private void krbveriid_Click(object sender, EventArgs e)
     {
         try
         {
@@ -620,7 +620,7 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void krbdatakodu_Click(object vb, EventArgs va)
+    private void krbdatakodu_Click(object sender, EventArgs e)
     {
         try
         {
@@ -636,7 +636,7 @@ public sealed partial class ConfigForm : Form {
     /// alantur "İl" means a single-criterion district filter. "İlce" means combined mode and adds
     /// the province.
     /// </summary>
-    private void kcbilce_SelectedIndexChanged(object vb, EventArgs va)
+    private void kcbilce_SelectedIndexChanged(object sender, EventArgs e)
     {
         if (alantur == "İl")
         {
@@ -649,27 +649,27 @@ public sealed partial class ConfigForm : Form {
         }
     }
 
-    private void kcbmudurluk_SelectedIndexChanged(object vb, EventArgs va)
+    private void kcbmudurluk_SelectedIndexChanged(object sender, EventArgs e)
     {
         alansecim = "Where Müdürlük= '" + sorguMetni(kcbmudurluk.SelectedValue.ToString()) + "'";
     }
 
-    private void kcbbolge_SelectedIndexChanged(object vb, EventArgs va)
+    private void kcbbolge_SelectedIndexChanged(object sender, EventArgs e)
     {
         alansecim = "Where Bolge='" + sorguMetni(kcbbolge.SelectedValue.ToString()) + "'";
     }
 
-    private void kcbdepartman_SelectedIndexChanged(object vb, EventArgs va)
+    private void kcbdepartman_SelectedIndexChanged(object sender, EventArgs e)
     {
         alansecim = "Where Calistir = '" + sorguMetni(kcbdepartman.SelectedValue.ToString()) + "'";
     }
 
-    private void ktxtveriid_TextChanged(object vb, EventArgs va)
+    private void ktxtveriid_TextChanged(object sender, EventArgs e)
     {
         alansecim = "Where VeriID = '" + sorguMetni(ktxtveriid.Text) + "'";
     }
 
-    private void ktxtdatakodu_TextChanged(object vb, EventArgs va)
+    private void ktxtdatakodu_TextChanged(object sender, EventArgs e)
     {
         alansecim = "Where DataKodu = '" + sorguMetni(ktxtdatakodu.Text) + "'";
     }
@@ -679,7 +679,7 @@ public sealed partial class ConfigForm : Form {
     /// input; the two combos must be turned back on after it, not before. alantur "İlce" makes both
     /// selection handlers build a filter with both columns.
     /// </summary>
-    private void krbilceler_CheckedChanged(object vb, EventArgs va)
+    private void krbilceler_CheckedChanged(object sender, EventArgs e)
     {
         try
         {
@@ -712,7 +712,7 @@ public sealed partial class ConfigForm : Form {
     /// only. The region and department handlers always build a single-column filter, whatever
     /// alantur1 holds.
     /// </summary>
-    private void krbdepartmanlar_CheckedChanged(object vb, EventArgs va)
+    private void krbdepartmanlar_CheckedChanged(object sender, EventArgs e)
     {
         try
         {
@@ -744,7 +744,7 @@ public sealed partial class ConfigForm : Form {
     /// The text is kept for the next opening before the filter is built, so partial input is
     /// remembered too.
     /// </summary>
-    private void ktxtemrno_TextChanged(object vb, EventArgs va)
+    private void ktxtemrno_TextChanged(object sender, EventArgs e)
     {
         try
         {
