@@ -29,7 +29,7 @@ public sealed partial class ConfigForm : Form {
     /// The lists are bound before the saved selections are restored, because SelectedValue only
     /// finds an item once DataSource is set. The year is then overwritten with the current year, so
     /// a restored year never survives loading. Setting it also fires ktxtyil_TextChanged, which
-    /// rebuilds alansecim and saves LastRowKey.
+    /// rebuilds alansecim and saves SelectedYear.
     /// </summary>
     private void kgoruntule_Load(object sender, EventArgs e)
     {
@@ -56,33 +56,33 @@ public sealed partial class ConfigForm : Form {
     {
         try
         {
-            if (MainForm.SelectedOwner != string.Empty)
+            if (MainForm.SelectedProvince != string.Empty)
             {
-                kcbil.SelectedValue = MainForm.SelectedOwner;
+                kcbil.SelectedValue = MainForm.SelectedProvince;
             }
-            if (MainForm.SelectedStatus != string.Empty)
+            if (MainForm.SelectedDistrict != string.Empty)
             {
-                kcbilce.SelectedValue = MainForm.SelectedStatus;
+                kcbilce.SelectedValue = MainForm.SelectedDistrict;
             }
-            if (MainForm.LastRowKey != string.Empty)
+            if (MainForm.SelectedYear != string.Empty)
             {
-                ktxtyil.Text = MainForm.LastRowKey;
+                ktxtyil.Text = MainForm.SelectedYear;
             }
-            if (MainForm.SelectedKind != string.Empty)
+            if (MainForm.SelectedDirectorate != string.Empty)
             {
-                kcbmudurluk.SelectedValue = MainForm.SelectedKind;
+                kcbmudurluk.SelectedValue = MainForm.SelectedDirectorate;
             }
-            if (MainForm.LastSearchText != string.Empty)
+            if (MainForm.SelectedOrderNo != string.Empty)
             {
-                ktxtemrno.Text = MainForm.LastSearchText;
+                ktxtemrno.Text = MainForm.SelectedOrderNo;
             }
-            if (MainForm.LastFilterText != string.Empty)
+            if (MainForm.SelectedRegion != string.Empty)
             {
-                kcbbolge.SelectedValue = MainForm.LastFilterText;
+                kcbbolge.SelectedValue = MainForm.SelectedRegion;
             }
-            if (MainForm.LastStatusText != string.Empty)
+            if (MainForm.SelectedDepartment != string.Empty)
             {
-                kcbdepartman.SelectedValue = MainForm.LastStatusText;
+                kcbdepartman.SelectedValue = MainForm.SelectedDepartment;
             }
         }
         catch (Exception ex)
@@ -297,7 +297,7 @@ public sealed partial class ConfigForm : Form {
             // Each criterion's change handler overwrites alansecim outright, so the last input
             // edited decides the filter. The value is always sent as a quoted string literal.
             alansecim = "Where ProductionYear = '" + sorguMetni(ktxtyil.Text) + "'";
-            MainForm.LastRowKey = ktxtyil.Text;
+            MainForm.SelectedYear = ktxtyil.Text;
         }
         catch (Exception ex)
         {
@@ -309,7 +309,7 @@ public sealed partial class ConfigForm : Form {
     {
         try
         {
-            MainForm.SelectedOwner = kcbil.SelectedValue.ToString();
+            MainForm.SelectedProvince = kcbil.SelectedValue.ToString();
         }
         catch (Exception ex)
         {
@@ -318,14 +318,14 @@ public sealed partial class ConfigForm : Form {
     }
 
     /// <summary>
-    /// Also marks "İlce" in MainForm.SelectedCode; the reset button puts it back to "İl".
+    /// Also marks "İlce" in MainForm.SelectedAreaType; the reset button puts it back to "İl".
     /// </summary>
     private void kcbilce_DropDownClosed(object sender, EventArgs e)
     {
         try
         {
-            MainForm.SelectedStatus = kcbilce.SelectedValue.ToString();
-            MainForm.SelectedCode = "İlce";
+            MainForm.SelectedDistrict = kcbilce.SelectedValue.ToString();
+            MainForm.SelectedAreaType = "İlce";
         }
         catch (Exception ex)
         {
@@ -337,7 +337,7 @@ public sealed partial class ConfigForm : Form {
     {
         try
         {
-            MainForm.SelectedKind = kcbmudurluk.SelectedValue.ToString();
+            MainForm.SelectedDirectorate = kcbmudurluk.SelectedValue.ToString();
         }
         catch (Exception ex)
         {
@@ -347,21 +347,21 @@ public sealed partial class ConfigForm : Form {
 
     /// <summary>
     /// Clears every remembered selection and puts FilterMode back to 0 before refreshing the main
-    /// list. Setting ktxtyil to "0" fires its TextChanged, which saves "0" as LastRowKey again and
+    /// list. Setting ktxtyil to "0" fires its TextChanged, which saves "0" as SelectedYear again and
     /// sets alansecim to a year filter.
     /// </summary>
     private void kbtyenile_Click(object sender, EventArgs e)
     {
         try
         {
-            MainForm.SelectedOwner = string.Empty;
-            MainForm.SelectedKind = string.Empty;
-            MainForm.SelectedStatus = string.Empty;
-            MainForm.SelectedCode = "İl";
-            MainForm.LastRowKey = string.Empty;
-            MainForm.LastSearchText = string.Empty;
-            MainForm.LastFilterText = string.Empty;
-            MainForm.LastStatusText = string.Empty;
+            MainForm.SelectedProvince = string.Empty;
+            MainForm.SelectedDirectorate = string.Empty;
+            MainForm.SelectedDistrict = string.Empty;
+            MainForm.SelectedAreaType = "İl";
+            MainForm.SelectedYear = string.Empty;
+            MainForm.SelectedOrderNo = string.Empty;
+            MainForm.SelectedRegion = string.Empty;
+            MainForm.SelectedDepartment = string.Empty;
             cilYukle();
             cmudurlukYukle();
             cbolgeYukle();
@@ -381,7 +381,7 @@ public sealed partial class ConfigForm : Form {
     {
         try
         {
-            MainForm.LastFilterText = kcbbolge.SelectedValue.ToString();
+            MainForm.SelectedRegion = kcbbolge.SelectedValue.ToString();
         }
         catch (Exception ex)
         {
@@ -397,14 +397,14 @@ public sealed partial class ConfigForm : Form {
     {
         try
         {
-            if (MainForm.LastFilterText != string.Empty)
+            if (MainForm.SelectedRegion != string.Empty)
             {
-                MainForm.LastStatusText = kcbdepartman.SelectedValue.ToString();
+                MainForm.SelectedDepartment = kcbdepartman.SelectedValue.ToString();
             }
             else
             {
                 kcbbolge.DroppedDown = true;
-                MainForm.LastStatusText = kcbdepartman.SelectedValue.ToString();
+                MainForm.SelectedDepartment = kcbdepartman.SelectedValue.ToString();
             }
         }
         catch (Exception ex)
@@ -748,7 +748,7 @@ public sealed partial class ConfigForm : Form {
     {
         try
         {
-            MainForm.LastSearchText = ktxtemrno.Text;
+            MainForm.SelectedOrderNo = ktxtemrno.Text;
             alansecim = "Where EmirNO = '" + sorguMetni(ktxtemrno.Text) + "'";
         }
         catch (Exception ex)

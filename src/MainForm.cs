@@ -170,14 +170,14 @@ public sealed class MainForm : Form
     public static string SavedUserName = string.Empty;
     public static string FilterQuery = string.Empty;
     public static int FilterMode = 0;
-    public static string SelectedOwner = string.Empty;
-    public static string SelectedStatus = string.Empty;
-    public static string SelectedCode = string.Empty;
-    public static string SelectedKind = string.Empty;
-    public static string LastRowKey = string.Empty;
-    public static string LastSearchText = string.Empty;
-    public static string LastFilterText = string.Empty;
-    public static string LastStatusText = string.Empty;
+    public static string SelectedProvince = string.Empty;
+    public static string SelectedDistrict = string.Empty;
+    public static string SelectedAreaType = string.Empty;
+    public static string SelectedDirectorate = string.Empty;
+    public static string SelectedYear = string.Empty;
+    public static string SelectedOrderNo = string.Empty;
+    public static string SelectedRegion = string.Empty;
+    public static string SelectedDepartment = string.Empty;
     public static string SelectedRecordId = string.Empty;
     public static string SelectedSiteId = string.Empty;
     public static string OriginalTitle = string.Empty;
@@ -1419,10 +1419,10 @@ public sealed class MainForm : Form
             else
             {
                 filterButton.Enabled = false;
-                SelectedOwner = string.Empty;
-                SelectedStatus = string.Empty;
-                SelectedKind = string.Empty;
-                SelectedCode = StringResources.Get(1707868760);
+                SelectedProvince = string.Empty;
+                SelectedDistrict = string.Empty;
+                SelectedDirectorate = string.Empty;
+                SelectedAreaType = StringResources.Get(1707868760);
                 FilterMode = 0;
                 RefreshGrid();
             }
