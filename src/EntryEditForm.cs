@@ -13,7 +13,7 @@ public sealed partial class EntryEditForm : Form
     int vatRate = 18;
 
     public static string selectedRecordId = string.Empty;
-    public static string statusMessage = string.Empty;
+    public static string selectedSiteId = string.Empty;
     public static string formMode = string.Empty;
 
 

@@ -1544,7 +1544,7 @@ public sealed class MainForm : Form
         {
             EntryEditForm form = new EntryEditForm();
             EntryEditForm.selectedRecordId = SelectedRecordId;
-            EntryEditForm.statusMessage = siteComboBox.SelectedValue.ToString();
+            EntryEditForm.selectedSiteId = siteComboBox.SelectedValue.ToString();
             form.Show();
         }
         catch (Exception Hata)
@@ -1600,7 +1600,7 @@ public sealed class MainForm : Form
             RecordEditForm form = new RecordEditForm();
             form.nameTextBox.Text = nameTextBox.Text;
             RecordEditForm.selectedId = SelectedRecordId;
-            RecordEditForm.lastKey = siteComboBox.SelectedValue.ToString();
+            RecordEditForm.selectedSiteId = siteComboBox.SelectedValue.ToString();
             form.Show();
         }
         catch (Exception Hata)

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 public sealed class RecordEditForm : Form
 {
     public static string selectedId = string.Empty;
-    public static string lastKey = string.Empty;
+    public static string selectedSiteId = string.Empty;
     public static string formMode = string.Empty;
     public TextBox nameTextBox;
 

@@ -147,7 +147,7 @@ public sealed class RecordListForm : Form
             RecordEditForm frm = new RecordEditForm();
             frm.nameTextBox.Text = ParentNameTextBox.Text;
             RecordEditForm.selectedId = MainForm.SelectedRecordId;
-            RecordEditForm.lastKey = MainForm.SelectedSiteId;
+            RecordEditForm.selectedSiteId = MainForm.SelectedSiteId;
             RecordEditForm.formMode = StringResources.ur(1707885704);
             frm.Show();
         }
@@ -166,7 +166,7 @@ public sealed class RecordListForm : Form
                 RecordEditForm frm = new RecordEditForm();
                 frm.nameTextBox.Text = ParentNameTextBox.Text;
                 RecordEditForm.selectedId = MainForm.SelectedRecordId;
-                RecordEditForm.lastKey = MainForm.SelectedSiteId;
+                RecordEditForm.selectedSiteId = MainForm.SelectedSiteId;
                 RecordEditForm.formMode = "DÜZENLE";
                 frm.Show();
             }
