@@ -5,8 +5,8 @@
 static class AppState
 {
     public static bool IsAdmin;
-    public static string iv = string.Empty;
-    public static string ix = string.Empty;
+    public static string BrandInsertQuery = string.Empty;
+    public static string WorkerInsertQuery = string.Empty;
     public static string LocationColumn = string.Empty;
     public static string UnitColumn = string.Empty;
     public static string PeriodUnitQuery = string.Empty;

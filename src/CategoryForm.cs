@@ -67,7 +67,7 @@ public sealed class CategoryForm : Form
             if (txtara.Text != string.Empty)
             {
                 connection.Open();
-                string query = AppState.iv + " Values('" + txtara.Text.Replace("'", "''") + StringResources.ur(1707875312);
+                string query = AppState.BrandInsertQuery + " Values('" + txtara.Text.Replace("'", "''") + StringResources.ur(1707875312);
                 OleDbCommand cmd = new OleDbCommand(query, connection);
                 cmd.ExecuteNonQuery();
                 connection.Close();

@@ -58,9 +58,9 @@ public sealed partial class EntryEditForm : Form
             OleDbDataReader reader;
         connection.Open();
 
-        // The table name is built by appending LookupForm.ei to "Cihaz", so the value decides
-        // which table is read.
-        string query = "SELECT * FROM Cihaz" + LookupForm.ei + " WHERE ID = @Post_ID";
+        // The table name is built by appending LookupForm.TableSuffix to "Cihaz", so the value
+        // decides which table is read.
+        string query = "SELECT * FROM Cihaz" + LookupForm.TableSuffix + " WHERE ID = @Post_ID";
         OleDbCommand command = new OleDbCommand(query, connection);
         // OleDb binds parameters by position, not by name. The names are labels only.
         command.Parameters.Add("@Post_ID", System.Data.OleDb.OleDbType.Integer);
@@ -125,7 +125,7 @@ public sealed partial class EntryEditForm : Form
         try
         {
             OleDbCommand command;
-        string query = "UPDATE Cihaz" + LookupForm.ei + " SET ALIM_TARIHI=@Post_Tarih, TEDARIK_FIRMA_ID = @Post_TedarikID,CIHAZ_ACIKLAMA=@Post_Cihaz_Aciklama,CIHAZ=@Post_Cihaz,CIHAZ_KDVSIZ_TUTAR=@Post_KDVsiz,CIHAZ_KDVLI_TUTAR=@Post_KDVdahil,CIHAZ_KDV_TOPLAM=@Post_KDVToplam,CIHAZ_KDV_ADET=@Post_KDVAdet,CIHAZ_KDV_TUTAR=@Post_KDVTutar,CIHAZ_TOPLAM_TUTAR=@Post_Net,CIHAZ_DETAY=@Post_Cihaz_Detay WHERE ID = @Post_ID";
+        string query = "UPDATE Cihaz" + LookupForm.TableSuffix + " SET ALIM_TARIHI=@Post_Tarih, TEDARIK_FIRMA_ID = @Post_TedarikID,CIHAZ_ACIKLAMA=@Post_Cihaz_Aciklama,CIHAZ=@Post_Cihaz,CIHAZ_KDVSIZ_TUTAR=@Post_KDVsiz,CIHAZ_KDVLI_TUTAR=@Post_KDVdahil,CIHAZ_KDV_TOPLAM=@Post_KDVToplam,CIHAZ_KDV_ADET=@Post_KDVAdet,CIHAZ_KDV_TUTAR=@Post_KDVTutar,CIHAZ_TOPLAM_TUTAR=@Post_Net,CIHAZ_DETAY=@Post_Cihaz_Detay WHERE ID = @Post_ID";
         // Binding is positional, so the Add calls follow the order of the placeholders in the SQL
         // text.
         connection.Open();
@@ -172,7 +172,7 @@ public sealed partial class EntryEditForm : Form
         MainForm mainForm = (MainForm)System.Windows.Forms.Application.OpenForms["ba"];
         mainForm.RefreshGrid();
         LookupForm lookupForm = (LookupForm)System.Windows.Forms.Application.OpenForms["g"];
-        lookupForm.es();
+        lookupForm.RefreshGrid();
         Close();
         }
         catch (System.Exception ex)
@@ -238,7 +238,7 @@ public sealed partial class EntryEditForm : Form
         MainForm mainForm = (MainForm)System.Windows.Forms.Application.OpenForms["ba"];
         mainForm.RefreshGrid();
         LookupForm lookupForm = (LookupForm)System.Windows.Forms.Application.OpenForms["g"];
-        lookupForm.es();
+        lookupForm.RefreshGrid();
         Close();
         }
         catch (System.Exception ex)

@@ -4,12 +4,12 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 
 /// <summary>
-/// Lists the rows of table "Cihaz" + ei. EntryEditForm finds this window by its Name "g" and calls es()
-/// after a save.
+/// Lists the rows of table "Cihaz" + TableSuffix. EntryEditForm finds this window by its Name "g" and
+/// calls RefreshGrid() after a save.
 /// </summary>
 public sealed class LookupForm : Form
 {
-    public static string ei = string.Empty;
+    public static string TableSuffix = string.Empty;
     private DataGridView deviceGrid;
 
     public LookupForm()
@@ -21,7 +21,7 @@ public sealed class LookupForm : Form
     {
         try
         {
-            es();
+            RefreshGrid();
         }
         catch (Exception ex)
         {
@@ -29,12 +29,12 @@ public sealed class LookupForm : Form
         }
     }
 
-    public void es()
+    public void RefreshGrid()
     {
         try
         {
             OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
-            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM Cihaz" + ei, connection);
+            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM Cihaz" + TableSuffix, connection);
             DataTable table = new DataTable();
             adapter.Fill(table);
             deviceGrid.DataSource = table;

@@ -155,7 +155,7 @@ public sealed class RecordEditorForm : Form
             {
                 baglanti.Open();
 
-                string sorgu = AppState.ix + StringResources.ur(1707901155) + cb_departmanlar.SelectedValue.ToString().Replace("'", "''") +
+                string sorgu = AppState.WorkerInsertQuery + StringResources.ur(1707901155) + cb_departmanlar.SelectedValue.ToString().Replace("'", "''") +
                     StringResources.ur(1707901171) + tb_ara.Text.Replace("'", "''") + StringResources.ur(1707875312);
 
                 OleDbCommand cmd = new OleDbCommand(sorgu, baglanti);
