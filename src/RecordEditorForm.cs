@@ -338,9 +338,9 @@ public sealed class RecordEditorForm : Form
         cmd.Parameters.AddWithValue("?", isci ?? string.Empty);
         cmd.Parameters.AddWithValue("?", id);
 
-        OleDbDataReader s = cmd.ExecuteReader();
+        OleDbDataReader reader = cmd.ExecuteReader();
 
-        while (s.Read())
+        while (reader.Read())
         {
             val = 1;
         }

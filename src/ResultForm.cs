@@ -71,37 +71,36 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 	public void LoadResults()
 	{
 		try {
-			string divide;
 			// Wrapping the text in % matches it anywhere in the name. An empty box gives "%%",
 			// which matches every non-null name.
 			string aranan = "%" + searchTextBox.Text + "%";
-			System.Data.OleDb.OleDbConnection cc = new System.Data.OleDb.OleDbConnection(ConnectionConfig.GetConnectionString());
-			System.Data.OleDb.OleDbDataAdapter cmd = new System.Data.OleDb.OleDbDataAdapter(string.Empty, cc);
+			System.Data.OleDb.OleDbConnection connection = new System.Data.OleDb.OleDbConnection(ConnectionConfig.GetConnectionString());
+			System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(string.Empty, connection);
 
 			if (SearchMode == 0) {
 				commandText = "select GostercAd as [Göstericad], GostercSeriNo as [SeriNo], GostercSahipAd + ' ' + GostercSahipSoyad as [Sahip], MarkaAdi as [Marka], GostercModelAdi as [Model], GostercIslemciMarka + ' ' + GostercIslemciModel as [İşlemci], GostercRam as [Ram], GostercDepolamaAlani1+'('+GostercDepolamaCesidi1+')  '+GostercDepolamaAlani2+'('+GostercDepolamaCesidi2+')' as [Depolama Alanı], OSAdi+'('+OSSurumu+')' AS [OS Bilgisi],DepartmanAdi+' / '+LokasyonAdi as [Bulunduğu Yer], GostericIpAdresi as [IpAdresi], GostercAcilisTarih as [Açılış Tarihi], GostercAciklama as [Açıklama] from tblGosterici g inner join tblDepartman d on d.DepartmanId=g.GostercDepartman inner join tblMarka m on m.MarkaId=g.GostercModelMarkaId inner join tblOS os on os.OSId=g.GostercOS inner join tblLokasyon l on l.LokasyonId=d.DepartmanLokasyon Where GostercAd LIKE (?)";
-				cmd.SelectCommand.CommandText = commandText;
-				cmd.SelectCommand.Parameters.AddWithValue("?", aranan);
+				adapter.SelectCommand.CommandText = commandText;
+				adapter.SelectCommand.Parameters.AddWithValue("?", aranan);
 			} else {
 				// Requires commandText to contain "Where" with exactly that case. Otherwise
 				// IndexOf returns -1, Substring throws, and the error is only logged.
 				int index = commandText.IndexOf("Where");
-				string cikar2 = "Select GostercAd as [Göstericad], GostercSeriNo as [SeriNo], GostercSahipAd + ' ' + GostercSahipSoyad as [Sahip], MarkaAdi as [Marka], GostercModelAdi as [Model], GostercIslemciMarka+' '+GostercIslemciModel as [İşlemci], GostercRam as [Ram], GostercDepolamaAlani1+'('+GostercDepolamaCesidi1+')  '+GostercDepolamaAlani2+'('+GostercDepolamaCesidi2+')' as [Depolama Alanı], OSAdi+'('+OSSurumu+')' AS [OS Bilgisi],DepartmanAdi+' / '+LokasyonAdi as [Bulunduğu Yer], GostericIpAdresi as [IpAdresi], GostercAcilisTarih as [Açılış Tarihi], GostercAciklama as [Açıklama] from tblGosterici g inner join tblDepartman d on d.DepartmanId=g.GostercDepartman inner join tblMarka m on m.MarkaId=g.GostercModelMarkaId inner join tblOS os on os.OSId=g.GostercOS inner join tblLokasyon l on l.LokasyonId=d.DepartmanLokasyon ";
-				string texti = commandText.Substring(index);
-				divide = cikar2 + texti.Replace("(/i)tblCihaz", string.Empty) + " And GostercAd LIKE (?)";
-				cmd.SelectCommand.CommandText = divide;
+				string selectFrom = "Select GostercAd as [Göstericad], GostercSeriNo as [SeriNo], GostercSahipAd + ' ' + GostercSahipSoyad as [Sahip], MarkaAdi as [Marka], GostercModelAdi as [Model], GostercIslemciMarka+' '+GostercIslemciModel as [İşlemci], GostercRam as [Ram], GostercDepolamaAlani1+'('+GostercDepolamaCesidi1+')  '+GostercDepolamaAlani2+'('+GostercDepolamaCesidi2+')' as [Depolama Alanı], OSAdi+'('+OSSurumu+')' AS [OS Bilgisi],DepartmanAdi+' / '+LokasyonAdi as [Bulunduğu Yer], GostericIpAdresi as [IpAdresi], GostercAcilisTarih as [Açılış Tarihi], GostercAciklama as [Açıklama] from tblGosterici g inner join tblDepartman d on d.DepartmanId=g.GostercDepartman inner join tblMarka m on m.MarkaId=g.GostercModelMarkaId inner join tblOS os on os.OSId=g.GostercOS inner join tblLokasyon l on l.LokasyonId=d.DepartmanLokasyon ";
+				string whereText = commandText.Substring(index);
+				string query = selectFrom + whereText.Replace("(/i)tblCihaz", string.Empty) + " And GostercAd LIKE (?)";
+				adapter.SelectCommand.CommandText = query;
 				// OLE DB parameters are positional '?' marks, so one value is added per mark, all
 				// the same pattern. For example, two marks split the text into three pieces,
 				// giving two parameters.
-				int placeholderCount = divide.Split('?').Length - 1;
+				int placeholderCount = query.Split('?').Length - 1;
 				for (int p = 0; p < placeholderCount; p++) {
-					cmd.SelectCommand.Parameters.AddWithValue("?", aranan);
+					adapter.SelectCommand.Parameters.AddWithValue("?", aranan);
 				}
 			}
-			DataSet caching = new System.Data.DataSet();
-			cmd.Fill(caching, "Gostericiler");
-			resultGrid.DataSource = caching.Tables[0];
-			cc.Close();
+			DataSet dataSet = new System.Data.DataSet();
+			adapter.Fill(dataSet, "Gostericiler");
+			resultGrid.DataSource = dataSet.Tables[0];
+			connection.Close();
 			countLabel.Text = "Toplam " + (resultGrid.RowCount - 1) + " Göstericiniz Var.";
 		} catch (Exception exc) {
 			ErrorLogger.hataGoster(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
@@ -123,9 +122,9 @@ public sealed partial class ResultForm : System.Windows.Forms.Form
 	void DetailButton_Click(object sender, EventArgs e)
 	{
 		try {
-			ConfigForm az = new ConfigForm();
-			az.launchTarget =  "Departman";
-			az.Show();
+			ConfigForm configForm = new ConfigForm();
+			configForm.launchTarget =  "Departman";
+			configForm.Show();
 		} catch (Exception exc) {
 			ErrorLogger.hataGoster(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
 		}
