@@ -71,8 +71,6 @@ public sealed class CachedReportSource2 : Component, ICachedReport
   public string GetCustomizedCacheKey(RequestContext request)
   {
     // Null means no custom cache key is supplied.
-    string key = null;
-    
-    return key;
+    return null;
   }
 }

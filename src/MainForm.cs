@@ -463,13 +463,7 @@ public sealed class MainForm : Form
                 int orderIndex = FilterQuery.IndexOf(StringResources.Get(1707876337));
                 string filterQuery01 = FilterQuery.Substring(0, orderIndex);
                 string filterQuery02 = FilterQuery.Substring(orderIndex);
-                string[] list = new string[5];
-                list[0] = filterQuery01;
-                list[1] = StringResources.Get(1707876293);
-                list[2] = searchText;
-                list[3] = StringResources.Get(1707876138);
-                list[4] = filterQuery02;
-                string totalFilterQuery = string.Concat(list);
+                string totalFilterQuery = filterQuery01 + StringResources.Get(1707876293) + searchText + StringResources.Get(1707876138) + filterQuery02;
                 adapter.SelectCommand.CommandText = totalFilterQuery;
             }
 
@@ -546,14 +540,8 @@ public sealed class MainForm : Form
         {
             OleDbDataReader Reader;
             myAccessConn.Open();
-            string[] queryString = new string[5];
-            queryString[0] = StringResources.Get(1707874340);
-            queryString[1] = AppState.DetailTable;
-            queryString[2] = StringResources.Get(1707874358);
-            queryString[3] = SelectedRecordId;
-            queryString[4] = StringResources.Get(1707874647);
-            string query_5 = string.Concat(queryString);
-            OleDbCommand command = new OleDbCommand(query_5, myAccessConn);
+            string selectQuery = StringResources.Get(1707874340) + AppState.DetailTable + StringResources.Get(1707874358) + SelectedRecordId + StringResources.Get(1707874647);
+            OleDbCommand command = new OleDbCommand(selectQuery, myAccessConn);
             Reader = command.ExecuteReader();
 
             while (Reader.Read())
@@ -686,13 +674,7 @@ public sealed class MainForm : Form
             }
             if (serialNoTextBox.Text != string.Empty && assetNoTextBox.Text != string.Empty)
             {
-                string[] list = new string[5];
-                list[0] = StringResources.Get(1707875250);
-                list[1] = serialNo;
-                list[2] = StringResources.Get(1707875076);
-                list[3] = assetNo;
-                list[4] = StringResources.Get(1707875312);
-                query = string.Concat(list);
+                query = StringResources.Get(1707875250) + serialNo + StringResources.Get(1707875076) + assetNo + StringResources.Get(1707875312);
             }
             if (query == string.Empty)
             {
@@ -721,13 +703,7 @@ public sealed class MainForm : Form
         OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
-            string[] queryString = new string[5];
-            queryString[0] = StringResources.Get(1707875099);
-            queryString[1] = AppState.InsertKeyColumn;
-            queryString[2] = StringResources.Get(1707875193);
-            queryString[3] = AppState.InsertKeyColumn;
-            queryString[4] = StringResources.Get(1707869693);
-            string insertQuery = string.Concat(queryString);
+            string insertQuery = StringResources.Get(1707875099) + AppState.InsertKeyColumn + StringResources.Get(1707875193) + AppState.InsertKeyColumn + StringResources.Get(1707869693);
             myAccessConn.Open();
             OleDbCommand command = new OleDbCommand(insertQuery, myAccessConn);
             command.Parameters.Add(StringResources.Get(1707869808) + AppState.InsertKeyColumn, OleDbType.VarChar).Value = text1TextBox.Text;
@@ -1037,17 +1013,9 @@ public sealed class MainForm : Form
         OleDbConnection myAccessConn = new OleDbConnection(ConnectionConfig.GetConnectionString());
         try
         {
-            string[] listMessage = new string[7];
-            listMessage[0] = StringResources.Get(1707868965);
-            listMessage[1] = AppState.UpdateNameColumn;
-            listMessage[2] = StringResources.Get(1707871400);
-            listMessage[3] = AppState.UpdateNameColumn;
-            listMessage[4] = StringResources.Get(1707871421);
-            listMessage[5] = SelectedRecordId;
-            listMessage[6] = StringResources.Get(1707874647);
-            string updateMessage = string.Concat(listMessage);
+            string updateQuery = StringResources.Get(1707868965) + AppState.UpdateNameColumn + StringResources.Get(1707871400) + AppState.UpdateNameColumn + StringResources.Get(1707871421) + SelectedRecordId + StringResources.Get(1707874647);
             myAccessConn.Open();
-            OleDbCommand command = new OleDbCommand(updateMessage, myAccessConn);
+            OleDbCommand command = new OleDbCommand(updateQuery, myAccessConn);
             command.Parameters.Add(StringResources.Get(1707871577), OleDbType.VarChar).Value = text1TextBox.Text;
             command.Parameters.Add(StringResources.Get(1707869816), OleDbType.VarChar).Value = text2TextBox.Text;
             command.Parameters.Add(StringResources.Get(1707869768), OleDbType.VarChar).Value = date2Picker.Value.ToShortDateString();
@@ -1082,7 +1050,7 @@ public sealed class MainForm : Form
             command.Parameters.Add(StringResources.Get(1707868612), OleDbType.VarChar).Value = text7TextBox.Text;
             command.Parameters.Add(StringResources.Get(1707868630), OleDbType.VarChar).Value = text8TextBox.Text;
             command.Parameters.Add(StringResources.Get(1707868632), OleDbType.VarChar).Value = text9TextBox.Text;
-            command.CommandText = updateMessage;
+            command.CommandText = updateQuery;
             command.ExecuteNonQuery();
             myAccessConn.Close();
             MessageBox.Show(StringResources.Get(1707871912), StringResources.Get(1707868521), MessageBoxButtons.OK, MessageBoxIcon.Information);
