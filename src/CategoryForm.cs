@@ -30,7 +30,7 @@ public sealed class CategoryForm : Form
     {
         try
         {
-            MsSql();
+            LoadBrands();
         }
         catch (Exception mesaj)
         {
@@ -39,16 +39,16 @@ public sealed class CategoryForm : Form
 
     }
 
-    private void MsSql()
+    private void LoadBrands()
     {
         try
         {
             OleDbConnection connection = new OleDbConnection(ConnectionConfig.GetConnectionString());
-            string query2 = "SELECT distinct *  FROM tbl_markalar where ad LIKE ? and durum=1 ORDER By id DESC";
-            OleDbDataAdapter dataadapter2 = new OleDbDataAdapter(query2, connection);
-            dataadapter2.SelectCommand.Parameters.AddWithValue("@ad", "%" + txtara.Text + "%");
+            string query = "SELECT distinct *  FROM tbl_markalar where ad LIKE ? and durum=1 ORDER By id DESC";
+            OleDbDataAdapter dataadapter = new OleDbDataAdapter(query, connection);
+            dataadapter.SelectCommand.Parameters.AddWithValue("@ad", "%" + txtara.Text + "%");
             DataSet ds = new DataSet();
-            dataadapter2.Fill(ds, "t1");
+            dataadapter.Fill(ds, "t1");
             dgw.DataSource = ds.Tables[0];
             dgw.Columns[0].Visible = false;
             dgw.Columns[1].HeaderText = "MARKA";
@@ -74,7 +74,7 @@ public sealed class CategoryForm : Form
 
                 MessageBox.Show("EKLENDİ!", "SİXTAYSIS CIHAZ ENVANTER", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtara.Text = string.Empty;
-                MsSql();
+                LoadBrands();
                 id = string.Empty;
             }
             else
@@ -103,7 +103,7 @@ public sealed class CategoryForm : Form
                 return;
             }
             id = dgw.Rows[e.RowIndex].Cells[0].Value.ToString();
-            btnduzenle();
+            LoadSelectedBrand();
         }
         catch (Exception mesaj)
         {
@@ -111,7 +111,7 @@ public sealed class CategoryForm : Form
         }
     }
 
-    private void btnduzenle()
+    private void LoadSelectedBrand()
     {
         try
         {
@@ -160,7 +160,7 @@ public sealed class CategoryForm : Form
                     {
                         return;
                     }
-                    MsSql();
+                    LoadBrands();
                     MessageBox.Show("DÜZENLENDİ!", "SİXTAYSIS CIHAZ ENVANTER", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     btnduzelt.Text = "DÜZELT";
                     dgw.Enabled = true;
@@ -249,7 +249,7 @@ public sealed class CategoryForm : Form
                 cmd.ExecuteNonQuery();
                 connection.Close();
                 MessageBox.Show("SİLİNDİ!", "SİXTAYSIS CIHAZ ENVANTER", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                MsSql();
+                LoadBrands();
                 id = string.Empty;
             }
             else
@@ -272,7 +272,7 @@ public sealed class CategoryForm : Form
     {
         try
         {
-            MsSql();
+            LoadBrands();
         }
         catch (Exception mesaj)
         {
